@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ELDATRA.DC.INV.CL.BaseFrame;
-using ELDATRA.DC.INV.CL.GeneralControls;
 using ELDATRA.DC.INV.CL.jwAuth.ProChargeBuyPayAuth.BEAN;
 
 

@@ -1,6 +1,4 @@
 using System;
-using BaseFrame;
-using BaseEntity;
 using com.dc.countryOut.auth.entity;
 
 namespace ELDATRA.DC.INV.CL.jwAuth.ProChargeBuyPayAuth.BEAN
