@@ -9,7 +9,7 @@ namespace ELDATRA.DC.INV.CL.jwAuth.ProChargeBuyPayAuth.HSN
         private IHSNProChargeBuyPayAuth proxy = null;
 
         public HSNProChargeBuyPayAuth() :
-            base("proChargeBuyPayAuth.service")
+            base(ProChargeBuyPayAuthConst.WEB_SERVICE)
         {
             proxy = this.CreateProxy(typeof(IHSNProChargeBuyPayAuth)) as IHSNProChargeBuyPayAuth;
         }
