@@ -35,16 +35,12 @@ namespace ELDATRA.DC.INV.CL.jwAuth.ProChargeBuyPayAuth
         /// <returns>是否成功跳转</returns>
         public override bool OnDrillDown()
         {
-            string id = null;
-
             if (CurForm != null)
             {
                 if (!CurForm.OnDrillDown())
                 {
                     return false;
                 }
-
-                id = CurForm.FormId;
             }
 
             // 跳转明细画面
