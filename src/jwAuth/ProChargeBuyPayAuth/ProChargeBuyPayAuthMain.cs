@@ -63,7 +63,7 @@ namespace ELDATRA.DC.INV.CL.jwAuth.ProChargeBuyPayAuth
         }
         #endregion
 
-        #region 获送业务数据
+        #region 获取业务数据
         /// <summary>
         /// 获取业务数据
         /// </summary>
